@@ -1,0 +1,5 @@
+#:project src
+using System.Reflection;
+
+var assembly = Assembly.Load("DudesPanel");
+Console.WriteLine($"{assembly.GetName().Version} {assembly.GetCustomAttribute<AssemblyFileVersionAttribute>()!.Version}");

@@ -1,0 +1,5 @@
+using System.Reflection;
+using DudesPanel;
+
+[assembly: AssemblyVersion(VersionInfo.AssemblyVersion)]
+[assembly: AssemblyFileVersion(VersionInfo.FileVersion)]
